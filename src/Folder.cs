@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace Shell32
 {
     /// <summary>
-    /// Only the COM identity is declared; members are matched to the shell's Folder by the GUID and
-    /// DISPIDs, so changing them breaks the calls.
+    /// Only the COM identity is declared; members are matched to the shell's Folder by the GUID,
+    /// vtable slots and DISPIDs, so changing them breaks the calls.
     /// </summary>
     [ComImport]
     [Guid("BBCBDE60-C3FF-11CE-8350-444553540000")]
@@ -22,6 +22,8 @@ namespace Shell32
             [DispId(0)]
             get;
         }
+
+        void _VtblGap1_7();
 
         /// <summary>
         /// vItem and vOptions are passed as VARIANTs.

@@ -7,6 +7,8 @@ namespace Shell32
     {
         public string Title => new DirectoryInfo(path).Name;
 
+        public void _VtblGap1_7() { }
+
         public void CopyHere(object vItem, object vOptions)
         {
             string file = (string)vItem;
